@@ -14,9 +14,8 @@ namespace ConsoleApp2
                 Console.WriteLine("Please select what you want to purchase");
                 Console.WriteLine("1.Bread $2 2.Milk $1.50");
                 Console.Write("enter no :");
-                // Non-numeric input makes int.Parse throw, which ends the program; the parsed int
-                // is widened to double.
-                selectnum = int.Parse(Console.ReadLine());
+                // Input that is not a whole number counts as 0; the parsed int is widened to double.
+                selectnum = int.TryParse(Console.ReadLine(), out int num) ? num : 0;
                 // Numbers other than 1 or 2 match no case, so the bill is reprinted unchanged.
                 switch (selectnum)
                 {
